@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,13 @@ namespace SQLMetalOSUICtrl.Tests
         public readonly SQLMetalOSUICtrl Control = new SQLMetalOSUICtrl();
         public readonly List<string> Output = new List<string>();
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        static ControlHost()
+        {
+            // Mono's settings provider doesn't read a test assembly's .config: set SQLMetalPath here instead.
+            Type settings = typeof(SQLMetalOSUICtrl).Assembly.GetType("SQLMetalOSUICtrl.Properties.Settings");
+            ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))["SQLMetalPath"] = Path.GetFullPath("SQLMetal.exe");
+        }
 
         public ControlHost()
         {
