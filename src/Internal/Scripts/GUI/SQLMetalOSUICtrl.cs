@@ -504,7 +504,7 @@ namespace SQLMetalOSUICtrl
 
         private void SQLMetalOSUICtrl_Load(object sender, EventArgs e)
         {
-
+            _sqlmetaltool.GetStatus();
         }
 
         private void chkSDFPwd_CheckedChanged(object sender, EventArgs e)
