@@ -46,5 +46,23 @@ namespace SQLMetalOSUICtrl.Tests
                 Assert.True(host.Find<Panel>("step2").Visible);
             }
         }
+
+        [Fact]
+        public void SdfPasswordReachesSQLMetalAsItsOwnOption()
+        {
+            using (ControlHost host = new ControlHost())
+            {
+                string sdf = Path.Combine(host.Folder, "Northwind.sdf");
+                File.WriteAllText(sdf, string.Empty);
+                host.Find<TextBox>("txtInputFile").Text = sdf;
+                host.Find<CheckBox>("chkSDFPwd").Checked = true;
+                host.Find<TextBox>("txtSDFPwd").Text = "secret";
+                host.Click("lblNext");
+                host.Click("btnSaveDbml", ControlHost.Choose(Path.Combine(host.Folder, "Northwind.dbml"), "Save"));
+                host.Click("lblNext", ControlHost.Press("Yes"));
+
+                Assert.Contains("can't read the database file '" + sdf + "' (with its password)", host.AllOutput);
+            }
+        }
     }
 }

@@ -33,17 +33,17 @@ namespace SQLMetalOSUICtrl
 
         public void GenerateDBML(string inputFile, string outputFile)
         {
-            _newline(_process.ExecuteWithParameters(string.Format("/dbml:\"{0}\" \"{1}\"", EscapeArgument(outputFile), EscapeArgument(inputFile))));
+            _newline(_process.ExecuteWithParameters(string.Format("/dbml:\"{0}\" \"{1}\"", EscapeArgument(outputFile), inputFile)));
         }
 
         public void GenerateCode(string inputFile, string outputFile, string namespaceAssigned)
         {
-            _newline(_process.ExecuteWithParameters(string.Format("/code:\"{0}\" \"{1}\" /namespace:\"{2}\"", EscapeArgument(outputFile), EscapeArgument(inputFile), EscapeArgument(namespaceAssigned))));
+            _newline(_process.ExecuteWithParameters(string.Format("/code:\"{0}\" \"{1}\" /namespace:\"{2}\"", EscapeArgument(outputFile), inputFile, EscapeArgument(namespaceAssigned))));
         }
 
         public void GenerateMap(string inputFile, string outputMapFile, string outputCodeFile, string namespaceAssigned)
         {
-            _newline(_process.ExecuteWithParameters(string.Format("/map:\"{0}\" /code:\"{1}\" \"{2}\" /namespace:\"{3}\"", EscapeArgument(outputMapFile), EscapeArgument(outputCodeFile), EscapeArgument(inputFile), EscapeArgument(namespaceAssigned))));
+            _newline(_process.ExecuteWithParameters(string.Format("/map:\"{0}\" /code:\"{1}\" \"{2}\" /namespace:\"{3}\"", EscapeArgument(outputMapFile), EscapeArgument(outputCodeFile), inputFile, EscapeArgument(namespaceAssigned))));
         }
         
         public void GetHelp()
