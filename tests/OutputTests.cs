@@ -98,5 +98,24 @@ namespace SQLMetalOSUICtrl.Tests
                 Assert.Empty(Directory.GetFiles(host.Folder));
             }
         }
+
+        [Fact]
+        public void HelpAndVersionAfterAGenerationRunNothingAgain()
+        {
+            using (ControlHost host = AtStep2())
+            {
+                string dbml = Path.Combine(host.Folder, "Northwind.dbml");
+                host.Click("btnSaveDbml", ControlHost.Choose(dbml, "Save"));
+                host.Click("lblNext", ControlHost.Press("Yes"));
+                File.Delete(dbml);
+                host.Output.Clear();
+
+                host.Click("linkLabel1");
+                Assert.Contains("Usage: SQLMetal [options] <input file>", host.AllOutput);
+                host.Click("lblVersion");
+                Assert.Equal("SQLMetal stand-in\r\nversion 1.0\r\nA replacement of SQLMetal.exe that generates code and mapping from .dbml files", host.Output[1]);
+                Assert.False(File.Exists(dbml));
+            }
+        }
     }
 }

@@ -110,6 +110,7 @@ namespace SQLMetalOSUICtrl
         {
             try
             {
+                _command.StartInfo.Arguments = string.Empty;
                 _command.Start();                
                 return _command.StandardOutput.ReadToEnd();                
             }
@@ -125,6 +126,7 @@ namespace SQLMetalOSUICtrl
 
             try
             {
+                _command.StartInfo.Arguments = string.Empty;
                 _command.Start();
                 result = _command.StandardOutput.ReadLine() + "\r\n";
                 result = result + _command.StandardOutput.ReadLine() + "\r\n";
