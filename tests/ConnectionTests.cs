@@ -25,7 +25,7 @@ namespace SQLMetalOSUICtrl.Tests
             free.Stop();
             Server = "localhost," + port;
 
-            ProcessStartInfo start = new ProcessStartInfo(Path.GetFullPath("SqlServer.exe"), port + " scott tiger Northwind");
+            ProcessStartInfo start = new ProcessStartInfo(ControlHost.Beside("SqlServer.exe"), port + " scott tiger Northwind");
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             _process = Process.Start(start);

@@ -19,11 +19,17 @@ namespace SQLMetalOSUICtrl.Tests
         public readonly List<string> Output = new List<string>();
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
+        // A file of the test output folder: the file dialogs change the current directory.
+        public static string Beside(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
+        }
+
         static ControlHost()
         {
             // Mono's settings provider doesn't read a test assembly's .config: set SQLMetalPath here instead.
             Type settings = typeof(SQLMetalOSUICtrl).Assembly.GetType("SQLMetalOSUICtrl.Properties.Settings");
-            ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))["SQLMetalPath"] = Path.GetFullPath("SQLMetal.exe");
+            ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))["SQLMetalPath"] = Beside("SQLMetal.exe");
         }
 
         public ControlHost()

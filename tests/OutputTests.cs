@@ -9,7 +9,7 @@ namespace SQLMetalOSUICtrl.Tests
         static ControlHost AtStep2()
         {
             ControlHost host = new ControlHost();
-            host.Find<TextBox>("txtInputFile").Text = Path.GetFullPath("data/Northwind.dbml");
+            host.Find<TextBox>("txtInputFile").Text = ControlHost.Beside("data/Northwind.dbml");
             host.Click("lblNext");
             return host;
         }

@@ -38,7 +38,7 @@ namespace SQLMetalOSUICtrl.Tests
                 Assert.False(host.Find<Panel>("step2").Visible);
 
                 string input = Path.Combine(host.Folder, "Northwind.dbml");
-                File.Copy("data/Northwind.dbml", input);
+                File.Copy(ControlHost.Beside("data/Northwind.dbml"), input);
                 host.Click("btnInputFile", ControlHost.Choose(input, "Open"));
                 Assert.Equal(input, host.Find<TextBox>("txtInputFile").Text);
 
