@@ -107,5 +107,16 @@ namespace SQLMetalOSUICtrl.Tests
                 Assert.True(host.Find<Panel>("step2").Visible);
             }
         }
+
+        [Fact]
+        public void PublicConnectionTesters()
+        {
+            using (ControlHost host = new ControlHost())
+            {
+                Assert.True(host.Control.ConnectionTester(_server.Server, "Northwind", "scott", "tiger"));
+                Assert.False(host.Control.ConnectionTester("Data Source=" + _server.Server + ";Initial Catalog=pubs;User ID=scott;Password=tiger;ConnectRetryCount=0"));
+                Assert.Contains("Cannot open database \"pubs\" requested by the login. The login failed.", host.AllOutput);
+            }
+        }
     }
 }

@@ -34,9 +34,19 @@ namespace SQLMetalOSUICtrl.Tests
             using (ControlHost host = AtStep2())
             {
                 ComboBox languages = host.Find<ComboBox>("cbLanguages");
+                TextBox code = host.Find<TextBox>("txtPathCode");
                 host.Find<TextBox>("txtNamespace").Text = "Northwind.Data";
-                host.Click("btnSaveCode", ControlHost.Choose(Path.Combine(host.Folder, "Northwind.cs"), "Save"));
-                Assert.Equal(0, languages.SelectedIndex);
+                host.Click("btnSaveCode", ControlHost.Choose(Path.Combine(host.Folder, "Northwind.vb"), "Save"));
+                Assert.Equal(1, languages.SelectedIndex);
+                host.Click("lblNext", ControlHost.Press("Yes"));
+
+                string visualBasic = File.ReadAllText(Path.Combine(host.Folder, "Northwind.vb"));
+                Assert.Contains("Namespace Northwind.Data", visualBasic);
+                Assert.Contains("<Column(Name:=\"OrderID\", IsPrimaryKey:=True, CanBeNull:=False)> _", visualBasic);
+                Assert.Contains("Public Property OrderedOn As System.Nullable(Of System.DateTime)", visualBasic);
+
+                languages.SelectedIndex = 0;
+                Assert.Equal(Path.Combine(host.Folder, "Northwind.cs"), code.Text);
                 host.Click("lblNext", ControlHost.Press("Yes"));
 
                 string csharp = File.ReadAllText(Path.Combine(host.Folder, "Northwind.cs"));
@@ -46,16 +56,7 @@ namespace SQLMetalOSUICtrl.Tests
                 Assert.Contains("public System.Nullable<System.DateTime> OrderedOn { get; set; }", csharp);
 
                 languages.SelectedIndex = 1;
-                Assert.Equal(Path.Combine(host.Folder, "Northwind.vb"), host.Find<TextBox>("txtPathCode").Text);
-                host.Click("lblNext", ControlHost.Press("Yes"));
-
-                string visualBasic = File.ReadAllText(Path.Combine(host.Folder, "Northwind.vb"));
-                Assert.Contains("Namespace Northwind.Data", visualBasic);
-                Assert.Contains("<Column(Name:=\"OrderID\", IsPrimaryKey:=True, CanBeNull:=False)> _", visualBasic);
-                Assert.Contains("Public Property OrderedOn As System.Nullable(Of System.DateTime)", visualBasic);
-
-                languages.SelectedIndex = 0;
-                Assert.Equal(Path.Combine(host.Folder, "Northwind.cs"), host.Find<TextBox>("txtPathCode").Text);
+                Assert.Equal(Path.Combine(host.Folder, "Northwind.vb"), code.Text);
             }
         }
 
