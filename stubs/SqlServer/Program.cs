@@ -22,10 +22,8 @@ namespace SqlServer
 
         static int Main(string[] args)
         {
-            int port = 1433;
-            int first = args.Length > 0 && int.TryParse(args[0], out port) ? 1 : 0;
-            if (first == 0)
-                port = 1433;
+            int first = args.Length > 0 && args[0].All(char.IsDigit) ? 1 : 0;
+            int port = first == 1 ? int.Parse(args[0]) : 1433;
             if (args.Length < first + 3)
             {
                 Console.WriteLine("Usage: SqlServer.exe [PORT] USER PASSWORD DATABASE...");
