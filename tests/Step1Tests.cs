@@ -54,10 +54,17 @@ namespace SQLMetalOSUICtrl.Tests
             {
                 string sdf = Path.Combine(host.Folder, "Northwind.sdf");
                 File.WriteAllText(sdf, string.Empty);
-                host.Find<TextBox>("txtInputFile").Text = sdf;
                 host.Find<CheckBox>("chkSDFPwd").Checked = true;
                 host.Find<TextBox>("txtSDFPwd").Text = "secret";
                 host.Click("lblNext");
+                host.Click("lblNext");
+                Assert.False(host.Find<Panel>("step2").Visible);
+                Assert.Equal(string.Empty, host.Find<TextBox>("txtInputFile").Text);
+
+                host.Find<TextBox>("txtInputFile").Text = sdf;
+                host.Click("lblNext");
+                host.Click("lblNext");
+                Assert.Equal(sdf, host.Find<TextBox>("txtInputFile").Text);
                 host.Click("btnSaveDbml", ControlHost.Choose(Path.Combine(host.Folder, "Northwind.dbml"), "Save"));
                 host.Click("lblNext", ControlHost.Press("Yes"));
 

@@ -26,24 +26,24 @@ namespace SQLMetalOSUICtrl
             _process = new LineCommandProcess(this);
         }        
 
-        private static string EscapeArgument(string value)
+        internal static string EscapeArgument(string value)
         {
             return value == null ? string.Empty : value.Replace("\"", "\\\"");
         }
 
-        public void GenerateDBML(string inputFile, string outputFile)
+        public void GenerateDBML(string source, string outputFile)
         {
-            _newline(_process.ExecuteWithParameters(string.Format("/dbml:\"{0}\" \"{1}\"", EscapeArgument(outputFile), inputFile)));
+            _newline(_process.ExecuteWithParameters(string.Format("/dbml:\"{0}\" {1}", EscapeArgument(outputFile), source)));
         }
 
-        public void GenerateCode(string inputFile, string outputFile, string namespaceAssigned)
+        public void GenerateCode(string source, string outputFile, string namespaceAssigned)
         {
-            _newline(_process.ExecuteWithParameters(string.Format("/code:\"{0}\" \"{1}\" /namespace:\"{2}\"", EscapeArgument(outputFile), inputFile, EscapeArgument(namespaceAssigned))));
+            _newline(_process.ExecuteWithParameters(string.Format("/code:\"{0}\" {1} /namespace:\"{2}\"", EscapeArgument(outputFile), source, EscapeArgument(namespaceAssigned))));
         }
 
-        public void GenerateMap(string inputFile, string outputMapFile, string outputCodeFile, string namespaceAssigned)
+        public void GenerateMap(string source, string outputMapFile, string outputCodeFile, string namespaceAssigned)
         {
-            _newline(_process.ExecuteWithParameters(string.Format("/map:\"{0}\" /code:\"{1}\" \"{2}\" /namespace:\"{3}\"", EscapeArgument(outputMapFile), EscapeArgument(outputCodeFile), inputFile, EscapeArgument(namespaceAssigned))));
+            _newline(_process.ExecuteWithParameters(string.Format("/map:\"{0}\" /code:\"{1}\" {2} /namespace:\"{3}\"", EscapeArgument(outputMapFile), EscapeArgument(outputCodeFile), source, EscapeArgument(namespaceAssigned))));
         }
         
         public void GetHelp()

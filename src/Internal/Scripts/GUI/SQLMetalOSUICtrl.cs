@@ -13,6 +13,7 @@ namespace SQLMetalOSUICtrl
         private SQLMetalTool _sqlmetaltool;
         private int step;
         private int pStep;
+        private string _source;
 
         #region Connection delegates
         public event OutputPipeLine OutputLineEvent
@@ -333,8 +334,9 @@ namespace SQLMetalOSUICtrl
                     else
                         AvaliableNext = true;
 
+                    _source = "\"" + SQLMetalTool.EscapeArgument(txtInputFile.Text) + "\"";
                     if (chkSDFPwd.Checked)
-                        txtInputFile.Text += "\" /password:" + txtSDFPwd.Text + "\"";
+                        _source += " /password:\"" + SQLMetalTool.EscapeArgument(txtSDFPwd.Text) + "\"";
                     break;
                 case 80: //by Conn String
                     if (!ConnectionTester(txtCstr.Text))
@@ -394,23 +396,23 @@ namespace SQLMetalOSUICtrl
                     break;
                 case 110:
                     if (MessageBox.Show("The process is going to start up, are you sure?", "SQLMetal.exe", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                        _sqlmetaltool.GenerateDBML(txtInputFile.Text, txtPathDbml.Text);
+                        _sqlmetaltool.GenerateDBML(_source, txtPathDbml.Text);
                     break;
                 case 111:
                     if (MessageBox.Show("SQLMetal.exe is going to show you a preview...", "SQLMetal.exe", MessageBoxButtons.OK) == DialogResult.OK)
-                        _sqlmetaltool.GenerateDBML(txtInputFile.Text,string.Empty);
+                        _sqlmetaltool.GenerateDBML(_source,string.Empty);
                     break;
                 case 120:
                     if (MessageBox.Show("The process is going to start up, are you sure?", "SQLMetal.exe", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                        _sqlmetaltool.GenerateCode(txtInputFile.Text, txtPathCode.Text, txtNamespace.Text);
+                        _sqlmetaltool.GenerateCode(_source, txtPathCode.Text, txtNamespace.Text);
                        break;
                 case 121://Preview
                     if (MessageBox.Show("SQLMetal.exe is going to show you a preview...", "SQLMetal.exe", MessageBoxButtons.OK) == DialogResult.OK)
-                         _sqlmetaltool.GenerateCode(txtInputFile.Text, string.Empty, txtNamespace.Text);
+                         _sqlmetaltool.GenerateCode(_source, string.Empty, txtNamespace.Text);
                     break;
                 case 130:
                     if (MessageBox.Show("The process is going to start up, are you sure?", "SQLMetal.exe", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                        _sqlmetaltool.GenerateMap(txtInputFile.Text, txtPathMap.Text, txtPathCode.Text, txtNamespace.Text);
+                        _sqlmetaltool.GenerateMap(_source, txtPathMap.Text, txtPathCode.Text, txtNamespace.Text);
                     break;
                 case 131:
                     if (MessageBox.Show("SQLMetal.exe is going to show you a preview...", "SQLMetal.exe", MessageBoxButtons.OK) == DialogResult.OK)
