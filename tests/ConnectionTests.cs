@@ -78,6 +78,10 @@ namespace SQLMetalOSUICtrl.Tests
                 value.Text = value.Text.Replace("wrong", "tiger");
                 host.Click("lblNext");
                 Assert.True(host.Find<Panel>("step2").Visible);
+
+                host.Click("btnSaveDbml", ControlHost.Choose(Path.Combine(host.Folder, "Northwind.dbml"), "Save"));
+                host.Click("lblNext", ControlHost.Press("Yes"));
+                Assert.Contains("can't read the database of /conn:" + value.Text + ":", host.AllOutput);
             }
         }
 
@@ -105,6 +109,10 @@ namespace SQLMetalOSUICtrl.Tests
                 host.Find<TextBox>("txtPassword").Text = "tiger";
                 host.Click("lblNext");
                 Assert.True(host.Find<Panel>("step2").Visible);
+
+                host.Click("btnSaveDbml", ControlHost.Choose(Path.Combine(host.Folder, "Northwind.dbml"), "Save"));
+                host.Click("lblNext", ControlHost.Press("Yes"));
+                Assert.Contains("can't read the database of /server:" + _server.Server + " /database:Northwind /user:scott (with its password):", host.AllOutput);
             }
         }
 

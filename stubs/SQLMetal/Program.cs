@@ -1,6 +1,7 @@
 // Stand-in for SQLMetal.exe, the LINQ to SQL generator of the Windows SDK, which can't run here.
 // It takes the options that SQLMetalOSUICtrl passes, reads a .dbml input for real, and writes DBML,
-// C# or Visual Basic code and external mapping files from it. It can't open .sdf or .mdf databases.
+// C# or Visual Basic code and external mapping files from it. It can't open .sdf or .mdf databases,
+// nor a server's database (/conn:, /server:): it says so and names the source it was given.
 // Everything, errors included, goes to standard output, the only stream the control reads.
 using System;
 using System.Collections.Generic;
@@ -44,6 +45,14 @@ namespace SQLMetal
                     options[arg.Substring(1, colon - 1)] = arg.Substring(colon + 1);
                 else
                     input = arg;
+            }
+
+            if (options.ContainsKey("conn") || options.ContainsKey("server"))
+            {
+                Console.WriteLine("Error: can't read the database of {0}{1}: it needs SQL Server's schema, which this stand-in doesn't read.",
+                    string.Join(" ", new[] { "conn", "server", "database", "user" }.Where(options.ContainsKey).Select(key => "/" + key + ":" + options[key])),
+                    options.ContainsKey("password") ? " (with its password)" : string.Empty);
+                return 1;
             }
 
             if (input == null || !File.Exists(input))

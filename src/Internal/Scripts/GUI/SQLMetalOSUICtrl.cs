@@ -342,6 +342,7 @@ namespace SQLMetalOSUICtrl
                     if (!ConnectionTester(txtCstr.Text))
                         return;
 
+                    _source = "/conn:\"" + SQLMetalTool.EscapeArgument(txtCstr.Text) + "\"";
                     pStep = step;
                     step = 90;
                     AvaliableNext = true;
@@ -350,6 +351,9 @@ namespace SQLMetalOSUICtrl
                     if (!ConnectionTester(cbServers.Text, cbCatalog.Text, txtUser.Text, txtPassword.Text))
                         return;
 
+                    _source = "/server:\"" + SQLMetalTool.EscapeArgument(cbServers.Text) + "\" /database:\"" + SQLMetalTool.EscapeArgument(cbCatalog.Text) + "\"";
+                    if (txtUser.Text.Length > 0 && txtPassword.Text.Length > 0)
+                        _source += " /user:\"" + SQLMetalTool.EscapeArgument(txtUser.Text) + "\" /password:\"" + SQLMetalTool.EscapeArgument(txtPassword.Text) + "\"";
                     pStep = step;
                     step = 90;
                     AvaliableNext = true;
