@@ -92,13 +92,8 @@ namespace SQLMetalOSUICtrl
             {
                 //出力プロセス開始
                 _command.StartInfo.Arguments = parameters;
-
-                string output = string.Empty;
-
                 _command.Start();
-                output = _command.StandardOutput.ReadToEnd();                
-
-                return output;
+                return _command.StandardOutput.ReadToEnd();
             }
             catch (Exception ex)
             {
